@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.IO.Compression;
+using System.Net.Mail;
 
 namespace xfileActionsGUI
 {
@@ -44,6 +45,7 @@ namespace xfileActionsGUI
 
 			short jobnumberx = Convert.ToInt16(JobReading("JobNumber")[0]);
 			string[] jobname = JobReading("JobName");
+			string[] jobemailonaction = JobReading("JobEmailOnAction");
 			string[] jobstatus = JobReading("JobStatus");
 			string[] joblogmode = JobReading("JobLogMode");
 			string[] jobaction = JobReading("JobAction");
@@ -130,6 +132,17 @@ namespace xfileActionsGUI
 							}
 						}
 						lines.Add(jobname[i] + ": " + action + " " + acted + " file(s)");
+
+						// a job that acted mails its lines of this run to its address, through App.config's smtp settings
+						if (acted > 0 && jobemailonaction[i] != "") {
+							MailMessage mail = new MailMessage();
+							mail.To.Add(jobemailonaction[i]);
+							mail.Subject = jobname[i] + " " + action;
+							mail.Body = string.Join(Environment.NewLine, lines);
+							using (SmtpClient smtp = new SmtpClient()) {
+								smtp.Send(mail);
+							}
+						}
 					}
 				}
 				catch (Exception ex) {

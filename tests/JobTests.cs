@@ -203,4 +203,18 @@ public class JobTests
 		Assert.Contains("Odd: unknown action Rename", log);
 		Assert.Contains("Last: Copy 1 file(s)", log);
 	}
+
+	[Fact]
+	public void AJobThatActsMailsItsLinesToItsAddressAndOneWithoutSendsNone()
+	{
+		Jobs("JobName=Mailed|JobEmailOnAction=ops@localhost", "JobName=Quiet");
+		Put("a.txt");
+		new GeneralTools().JobExecutionRun();
+		string[] mails = Directory.GetFiles(Path.Combine(Environment.GetEnvironmentVariable("TEST_MAILDIR"), "new"));
+		Assert.Single(mails);
+		string mail = File.ReadAllText(mails[0]);
+		Assert.Contains("To: ops@localhost", mail);
+		Assert.Contains("Subject: Mailed Copy", mail);
+		Assert.Contains("Mailed: Copy 1 file(s)", mail);
+	}
 }
