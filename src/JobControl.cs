@@ -301,9 +301,7 @@ namespace xfileActionsGUI
 				segundo = insx;
 			}
 			
-			// The text is "0" plus the numbers unpadded, so 5 minutes shows "05:0"; it reads as
-			// mm:ss only while minuto is below 10.
-			JobNextExecIn.Text = "0" + minuto.ToString() + ":" + segundo.ToString();
+			JobNextExecIn.Text = minuto.ToString("00") + ":" + segundo.ToString("00");
 
 			//turn execution timer on - to control the next execution in time
 			JobExecTimer.Enabled = true;
@@ -345,7 +343,7 @@ namespace xfileActionsGUI
 				}
 			}
 			
-			JobNextExecIn.Text = "0" + minuto.ToString() + ":" + segundo.ToString();
+			JobNextExecIn.Text = minuto.ToString("00") + ":" + segundo.ToString("00");
 
 			// The countdown stops itself at 00:00; OnTimer starts it again after the next run.
 			if (minuto == 0 && segundo == 0) {
@@ -400,7 +398,7 @@ namespace xfileActionsGUI
 				segundo = insx;
 			}
 			
-			JobNextExecIn.Text = "0" + minuto.ToString() + ":" + segundo.ToString();
+			JobNextExecIn.Text = minuto.ToString("00") + ":" + segundo.ToString("00");
 
 			//turn execution timer on - to control the next execution in time
 			JobExecTimer.Enabled = true;

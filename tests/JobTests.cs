@@ -89,7 +89,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void RunRunsTheJobsShowsTheLogAndCountsOneRun()
+	public void RunRunsTheJobsShowsTheLogCountsOneRunAndTheCountdownFromFiveMinutes()
 	{
 		Jobs("JobName=Backup");
 		Put("a.txt");
@@ -99,6 +99,7 @@ public class JobTests
 			Assert.True(File.Exists(Path.Combine(dst, "a.txt")));
 			Assert.Contains("Backup: Copy 1 file(s)", Find<RichTextBox>(w, "richTextBox1").Text);
 			Assert.Equal("1", Find<Label>(w, "labelRunningTimes").Text);
+			Assert.Equal("05:00", Find<Label>(w, "JobNextExecIn").Text);
 		}
 	}
 
