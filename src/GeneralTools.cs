@@ -75,7 +75,7 @@ namespace xfileActionsGUI
 						string source = Path.GetFullPath(jobfoldersource[i]).TrimEnd(Path.DirectorySeparatorChar);
 						string[] found = Directory.GetFiles(source, jobwildcard[i], jobfolderverifyinsidesubs[i] == "Yes" ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
 						List<string> excepted = new List<string>();
-						if (jobexceptionfolder[i] != "" && Directory.Exists(jobexceptionfolder[i])) {
+						if (Directory.Exists(jobexceptionfolder[i])) {
 							foreach (string file in Directory.GetFiles(jobexceptionfolder[i], jobexceptionfolderwildcard[i], SearchOption.AllDirectories)) {
 								excepted.Add(Path.GetFullPath(file));
 							}
