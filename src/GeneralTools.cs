@@ -93,12 +93,6 @@ namespace xfileActionsGUI
 									continue;
 								}
 								string relative = file.Substring(source.Length + 1);
-								string target = Path.Combine(jobfoldertarget[i], relative);
-								// a target wildcard "*.ext" gives the target that extension; "*.*" or "*" keeps the name
-								if (jobwildcardtarget[i].StartsWith("*.") && jobwildcardtarget[i] != "*.*") {
-									target = Path.ChangeExtension(target, jobwildcardtarget[i].Substring(2));
-								}
-
 								if (action == "Delete") {
 									File.Delete(file);
 								}
@@ -111,6 +105,11 @@ namespace xfileActionsGUI
 									zip.CreateEntryFromFile(file, entry);
 								}
 								else {
+									string target = Path.Combine(jobfoldertarget[i], relative);
+									// a target wildcard "*.ext" gives the target that extension; "*.*" or "*" keeps the name
+									if (jobwildcardtarget[i].StartsWith("*.") && jobwildcardtarget[i] != "*.*") {
+										target = Path.ChangeExtension(target, jobwildcardtarget[i].Substring(2));
+									}
 									Directory.CreateDirectory(Path.GetDirectoryName(target));
 									if (action == "Copy") {
 										File.Copy(file, target, true);
