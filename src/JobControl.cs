@@ -319,7 +319,7 @@ namespace xfileActionsGUI
 			richTextBox1.Refresh();
 			
 			// making response evey x minutes
-			System.Windows.Forms.Timer t = new System.Windows.Forms.Timer() ;
+			System.Windows.Forms.Timer t = new System.Windows.Forms.Timer(components) ;
 			// The interval is minutes from AppRunningInMinutes times 60000 ms, e.g. 5 gives
 			// 300000; the value must parse as an integer and be at least 1, since a Windows Forms
 			// Timer rejects an interval of zero or less.

@@ -117,6 +117,19 @@ public class JobTests
 	}
 
 	[Fact]
+	public void CloseAfterRunClosesTheWindowAndStopsTheIntervalTimer()
+	{
+		Jobs("JobName=Backup");
+		JobControl w = Window();
+		Click(w, "btLoad");
+		Click(w, "btRun");
+		Timer rerun = (Timer)typeof(JobControl).GetField("jobRunTimer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w);
+		Click(w, "btClose");
+		Assert.True(w.IsDisposed);
+		Assert.False(rerun.Enabled);
+	}
+
+	[Fact]
 	public void TheScheduledRerunRunsTheJobsAgainAndCountsTwo()
 	{
 		Jobs("JobName=Backup");
