@@ -140,6 +140,12 @@ namespace xfileActionsGUI
 			// status arrays to hold at least that many entries, or indexing throws.
 			short jobnumberx = Convert.ToInt16(xjobnumber[0]);
 
+			// rows of an earlier load are hidden first, so a file with fewer jobs leaves none behind
+			foreach (Label row in new Label[] { Job1Name, Job1Type, Job1Status, Job2Name, Job2Type, Job2Status, Job3Name, Job3Type, Job3Status,
+				Job4Name, Job4Type, Job4Status, Job5Name, Job5Type, Job5Status, Job6Name, Job6Type, Job6Status }) {
+				row.Visible = false;
+			}
+
 			if (jobnumberx >= 1) {
 				Job1Name.Visible = true;
 				Job1Type.Visible = true;
