@@ -86,7 +86,7 @@ namespace xfileActionsGUI
 			InitializeComponent();
 		}
 
-		private void button3_Click(object sender, System.EventArgs e)
+		private void btClose_Click(object sender, System.EventArgs e)
 		{
 			this.Close ();
 		}
@@ -544,7 +544,7 @@ namespace xfileActionsGUI
 			this.btClose.TabIndex = 2;
 			this.btClose.Text = "Close";
 			this.btClose.UseVisualStyleBackColor = true;
-			this.btClose.Click += new System.EventHandler(this.button3_Click);
+			this.btClose.Click += new System.EventHandler(this.btClose_Click);
 			// 
 			// FormTitle
 			// 
