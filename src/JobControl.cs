@@ -290,11 +290,9 @@ namespace xfileActionsGUI
 			labelState.Text = "Waiting...";
 
 			//prepare quantitative jobs runned
-			int tempo = int.Parse(System.Configuration.ConfigurationManager.AppSettings["AppRunningInMinutes"]) * 60; 
+			int insx = int.Parse(System.Configuration.ConfigurationManager.AppSettings["AppRunningInMinutes"]) * 60; 
 			NextExecLabel.Visible = true;
 			JobNextExecIn.Visible = true;
-			
-			int insx = tempo;
 
 			// Seconds are split into minutes and seconds, e.g. 5 minutes gives 300, so minuto 5
 			// and segundo 0.
